@@ -19,7 +19,6 @@ using Prireto.Integration.NDOV.Helper;
 using Prireto.Integration.NDOV.Interfaces;
 using Prireto.Integration.NDOV.Model.Csv;
 using Prireto.Integration.NDOV.Model.Enumerations;
-using Prireto.Integration.NDOV.Model.Json;
 using Prireto.Integration.NDOV.Model.Xml;
 using Microsoft.Extensions.Logging;
 using NetMQ;

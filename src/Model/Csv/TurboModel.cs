@@ -1,4 +1,3 @@
-using Prireto.Common.DataAccess.Entities;
 using CsvHelper.Configuration;
 using CsvHelper.Configuration.Attributes;
 
