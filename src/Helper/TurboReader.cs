@@ -173,6 +173,7 @@ public class TurboReader<T> where T : ITurboFeed
         csvReader.Context.TypeConverterOptionsCache.GetOptions<long?>().NullValues.Add(@"\0");
         csvReader.Context.TypeConverterOptionsCache.GetOptions<int?>().NullValues.Add(@"\0");
         csvReader.Context.TypeConverterOptionsCache.GetOptions<DateTime?>().NullValues.Add(@"\0");
+        csvReader.Context.TypeConverterOptionsCache.GetOptions<DateOnly?>().NullValues.Add(@"\0");
         
         // Enum values go through NullableEnumConverter so \0 and empty give null.
         csvReader.Context.TypeConverterCache.AddConverter<Enum>(new NullableEnumConverter());

@@ -1,0 +1,42 @@
+using System.IO.Compression;
+using Microsoft.Extensions.Logging.Abstractions;
+using NetMQ;
+using Prireto.Integration.NDOV.Services;
+
+namespace Prireto.Integration.NDOV.Tests;
+
+/// <summary>
+/// Joins NdovServices as a caller does, with the test's appsettings.json and an HTTP handler.
+/// </summary>
+internal static class TestServices
+{
+    public static NdovServices Create(HttpMessageHandler? handler = null)
+    {
+        return new NdovServices(new HandlerFactory(handler ?? new HttpClientHandler()), NullLoggerFactory.Instance,
+            new NdovServicesSettingsProvider(NullLoggerFactory.Instance));
+    }
+
+    public static byte[] Gzip(byte[] bytes)
+    {
+        using var output = new MemoryStream();
+        using (var gzip = new GZipStream(output, CompressionMode.Compress))
+            gzip.Write(bytes);
+        return output.ToArray();
+    }
+
+    /// <summary>
+    /// A message as the feed sends it: frame 0 the topic, frame 1 the gzipped file.
+    /// </summary>
+    public static NetMQMessage Message(string topic, string dataFile)
+    {
+        var message = new NetMQMessage();
+        message.Append(topic);
+        message.Append(Gzip(File.ReadAllBytes(Path.Combine("Data", dataFile))));
+        return message;
+    }
+
+    private class HandlerFactory(HttpMessageHandler handler) : IHttpClientFactory
+    {
+        public HttpClient CreateClient(string name) => new(handler, disposeHandler: false);
+    }
+}
