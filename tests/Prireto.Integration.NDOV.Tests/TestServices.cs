@@ -1,4 +1,5 @@
 using System.IO.Compression;
+using System.Net;
 using Microsoft.Extensions.Logging.Abstractions;
 using NetMQ;
 using Prireto.Integration.NDOV.Services;
@@ -38,5 +39,23 @@ internal static class TestServices
     private class HandlerFactory(HttpMessageHandler handler) : IHttpClientFactory
     {
         public HttpClient CreateClient(string name) => new(handler, disposeHandler: false);
+    }
+
+    /// <summary>
+    /// Serves an HTTP folder from memory, keyed by path; any other path gives 404.
+    /// </summary>
+    public class FolderHandler : HttpMessageHandler
+    {
+        public Dictionary<string, byte[]> Files { get; } = new();
+        public List<string> Requested { get; } = new();
+
+        protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+        {
+            var path = request.RequestUri!.AbsolutePath;
+            Requested.Add(path);
+            return Task.FromResult(Files.TryGetValue(path, out var body)
+                ? new HttpResponseMessage(HttpStatusCode.OK) { Content = new ByteArrayContent(body) }
+                : new HttpResponseMessage(HttpStatusCode.NotFound));
+        }
     }
 }
