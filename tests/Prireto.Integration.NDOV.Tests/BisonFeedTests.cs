@@ -82,9 +82,7 @@ public class BisonFeedTests
         var services = TestServices.Create();
         var topicOnly = new NetMQMessage();
         topicOnly.Append("/QBUZZ/KV6posinfo");
-        var notGzip = new NetMQMessage();
-        notGzip.Append("/QBUZZ/KV6posinfo");
-        notGzip.Append("<VV_TM_PUSH/>"u8.ToArray());
+        var notGzip = TestServices.Message("/QBUZZ/KV6posinfo", "<VV_TM_PUSH/>"u8.ToArray());
 
         var noPayload = Assert.Throws<Exception>(() => services.ParseBisonFeed(topicOnly, BisonModelType.Kv15));
         Assert.StartsWith("Error on parsing the message", noPayload.Message);

@@ -30,9 +30,14 @@ internal static class TestServices
     /// </summary>
     public static NetMQMessage Message(string topic, string dataFile)
     {
+        return Message(topic, Gzip(File.ReadAllBytes(Path.Combine("Data", dataFile))));
+    }
+
+    public static NetMQMessage Message(string topic, byte[] payload)
+    {
         var message = new NetMQMessage();
         message.Append(topic);
-        message.Append(Gzip(File.ReadAllBytes(Path.Combine("Data", dataFile))));
+        message.Append(payload);
         return message;
     }
 

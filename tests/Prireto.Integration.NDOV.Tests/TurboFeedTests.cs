@@ -1,5 +1,4 @@
 using System.Text;
-using NetMQ;
 using Prireto.Integration.NDOV.Model.Enumerations;
 
 namespace Prireto.Integration.NDOV.Tests;
@@ -47,9 +46,7 @@ public class TurboFeedTests
     [Fact]
     public void ParseTurboFeed_UnknownTable_IsDropped()
     {
-        var message = new NetMQMessage();
-        message.Append("/QBUZZ/KV7planning");
-        message.Append(TestServices.Gzip(Encoding.UTF8.GetBytes("""
+        var message = TestServices.Message("/QBUZZ/KV7planning", TestServices.Gzip(Encoding.UTF8.GetBytes("""
             \GKV7turbo_planning|KV7turbo_planning|TEST
             \TJOPA|JOPA|start object
             \LDataOwnerCode|JourneyPatternCode
