@@ -1,3 +1,5 @@
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.Logging.Testing;
 using NetMQ;
 using Prireto.Integration.NDOV.Model.Enumerations;
 
@@ -79,13 +81,16 @@ public class BisonFeedTests
     [Fact]
     public void ParseBisonFeed_BadMessages_Throw()
     {
-        var services = TestServices.Create();
+        var logs = new FakeLogCollector();
+        var services = TestServices.Create(loggerFactory: new LoggerFactory([new FakeLoggerProvider(logs)]));
         var topicOnly = new NetMQMessage();
         topicOnly.Append("/QBUZZ/KV6posinfo");
         var notGzip = TestServices.Message("/QBUZZ/KV6posinfo", "<VV_TM_PUSH/>"u8.ToArray());
 
         var noPayload = Assert.Throws<Exception>(() => services.ParseBisonFeed(topicOnly, BisonModelType.Kv15));
         Assert.StartsWith("Error on parsing the message", noPayload.Message);
+        Assert.Equal(LogLevel.Error, logs.LatestRecord.Level);
+        Assert.StartsWith("Error on parsing the message", logs.LatestRecord.Message);
         var whenSaving = Assert.Throws<Exception>(() => services.ParseBisonFeed(notGzip, BisonModelType.Kv15, saveFile: true,
             outputFile: Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml")));
         Assert.StartsWith("Error on parsing the message", whenSaving.Message);

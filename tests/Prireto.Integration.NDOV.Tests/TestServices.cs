@@ -1,5 +1,6 @@
 using System.IO.Compression;
 using System.Net;
+using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Abstractions;
 using NetMQ;
 using Prireto.Integration.NDOV.Services;
@@ -11,9 +12,9 @@ namespace Prireto.Integration.NDOV.Tests;
 /// </summary>
 internal static class TestServices
 {
-    public static NdovServices Create(HttpMessageHandler? handler = null)
+    public static NdovServices Create(HttpMessageHandler? handler = null, ILoggerFactory? loggerFactory = null)
     {
-        return new NdovServices(new HandlerFactory(handler ?? new HttpClientHandler()), NullLoggerFactory.Instance,
+        return new NdovServices(new HandlerFactory(handler ?? new HttpClientHandler()), loggerFactory ?? NullLoggerFactory.Instance,
             new NdovServicesSettingsProvider(NullLoggerFactory.Instance));
     }
 
