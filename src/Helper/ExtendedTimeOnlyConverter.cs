@@ -12,6 +12,8 @@ public class ExtendedTimeOnlyConverter : DefaultTypeConverter
         // \0 is the feed's null marker, treated like an empty field.
         if (string.IsNullOrEmpty(text) || text.Equals(@"\0"))
             return null;
-        return text.ToTime();
+        // Hours of 24 or more, for trips after midnight, wrap to the clock time of the next day.
+        var colon = text.IndexOf(':');
+        return $"{int.Parse(text[..colon]) % 24:00}{text[colon..]}".ToTime();
     }
 }

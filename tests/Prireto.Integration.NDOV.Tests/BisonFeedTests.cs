@@ -1,3 +1,4 @@
+using System.Xml.Serialization;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Testing;
 using NetMQ;
@@ -22,6 +23,7 @@ public class BisonFeedTests
                 Assert.Equal(DataOwnerCode.Qbuzz, arrival.DataOwnerCode);
                 Assert.Equal("g501", arrival.LinePlanningNumber);
                 Assert.Equal(new DateOnly(2026, 12, 14), arrival.OperatingDay);
+                Assert.Equal(arrival.OperatingDay, SerializeAndRead(arrival).OperatingDay);
                 Assert.Equal("7012", arrival.JourneyNumber);
                 Assert.Equal("10009", arrival.UserStopCode);
                 Assert.Equal("3301", arrival.VehicleNumber);
@@ -51,6 +53,7 @@ public class BisonFeedTests
         Assert.Empty(feed.PosInfoList);
         Assert.Equal("QBUZZ", data.DataOwnerCode);
         Assert.Equal(new DateOnly(2026, 12, 14), data.MessageCodeDate);
+        Assert.Equal(data.MessageCodeDate, SerializeAndRead(data).MessageCodeDate);
         Assert.Equal(12, data.MessageCodeNumber);
         Assert.Equal(TextPriority.PtProcess, data.MessagePriority);
         Assert.Equal(TextDuration.EndTime, data.MessageDurationType);
@@ -95,5 +98,14 @@ public class BisonFeedTests
             outputFile: Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml")));
         Assert.StartsWith("Error on parsing the message", whenSaving.Message);
         Assert.ThrowsAny<InvalidDataException>(() => services.ParseBisonFeed(notGzip, BisonModelType.Kv15));
+    }
+
+    private static T SerializeAndRead<T>(T value)
+    {
+        var serializer = new XmlSerializer(typeof(T));
+        using var xml = new MemoryStream();
+        serializer.Serialize(xml, value);
+        xml.Position = 0;
+        return (T)serializer.Deserialize(xml)!;
     }
 }

@@ -27,7 +27,8 @@ public class TurboFeedTests
                 Assert.Equal((ProductFormula.LocalBus, null, null), (first.ProductFormulaType, first.ShowFlexibleTrip, first.BlockCode));
                 Assert.Null(first.LineDestColor);
             },
-            last => Assert.Equal((StopType.Last, FlexibleJourneyDisplay.RealTime, 4501L), (last.JourneyStopType, last.ShowFlexibleTrip, last.BlockCode)));
+            last => Assert.Equal((StopType.Last, FlexibleJourneyDisplay.RealTime, 4501L, new TimeOnly(1, 10, 30)),
+                (last.JourneyStopType, last.ShowFlexibleTrip, last.BlockCode, last.TargetDepartureTime)));
 
         var passTime = Assert.Single(services.ParseTurboFeed(TestServices.Message("/QBUZZ/KV8passtimes", "kv8passtimes.csv")).PassTime.DatedPassTimes);
         Assert.Equal(("7012", new TimeOnly(10, 13, 45), PassageStatus.Driving), (passTime.JourneyNumber, passTime.ExpectedArrivalTime, passTime.TripStopStatus));

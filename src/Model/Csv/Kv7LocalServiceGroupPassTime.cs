@@ -31,7 +31,7 @@ public class Kv7LocalServiceGroupPassTime : TurboModel
 	public string DestinationCode { get; set; } = string.Empty;
 
 	/// <summary>
-	/// A TimeOnly cannot hold values of 24:00 or later, so such times in the source fail to parse.
+	/// Times of 24:00 or later, for trips after midnight, are read as the clock time of the next day.
 	/// </summary>
 	public TimeOnly TargetArrivalTime { get; set; }
 

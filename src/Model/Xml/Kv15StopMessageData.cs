@@ -21,9 +21,8 @@ public class Kv15StopMessageData
 	[XmlElement("messagecodedate")]
 	public string XmlMessageCodeDate
 	{
-		// Written as midnight of the day. With RoundtripKind and an unspecified kind, no offset is
-		// added. Reading it back still needs the plain "yyyy-MM-dd" form.
-		get => XmlConvert.ToString(MessageCodeDate.ToDateTime(TimeOnly.MinValue), XmlDateTimeSerializationMode.RoundtripKind);
+		// Written in the plain "yyyy-MM-dd" form that the setter reads back.
+		get => MessageCodeDate.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
 		// ParseExact accepts only "yyyy-MM-dd". A value that carries a time or an offset throws
 		// rather than being trimmed.
 		set => MessageCodeDate = DateOnly.FromDateTime(DateTime.ParseExact(value, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));

@@ -27,7 +27,7 @@ public class Kv6PosInfo
 	[XmlElement("operatingday")]
 	public string XmlOperatingDay
 	{
-		get => XmlConvert.ToString(OperatingDay.ToDateTime(TimeOnly.MinValue), XmlDateTimeSerializationMode.RoundtripKind);
+		get => OperatingDay.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
 		// Same fixed "yyyy-MM-dd" parse as the other date-only fields. Any other layout throws.
 		set => OperatingDay = DateOnly.FromDateTime(DateTime.ParseExact(value, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
 	}
