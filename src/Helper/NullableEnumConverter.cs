@@ -13,7 +13,6 @@ public class NullableEnumConverter : DefaultTypeConverter
             return null;
 
         var enumType = Nullable.GetUnderlyingType(memberMapData.Type) ?? memberMapData.Type;
-        var enumValue = TypeConverter.StringToEnum(enumType, text);
-        return enumValue;
+        return TypeConverter.StringToEnum(enumType, text);
     }
 }

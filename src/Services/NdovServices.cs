@@ -66,11 +66,10 @@ namespace Prireto.Integration.NDOV.Services
         
         public TurboFeed ParseTurboFeed(NetMQMessage message, string caller = "")
         {
-            var xmlStream = ParseMessage(message, caller);
+            var csvStream = ParseMessage(message, caller);
 
             var reader = new TurboReader<TurboFeed>();
-            var result = reader.Read(xmlStream);
-            return result;
+            return reader.Read(csvStream);
         }
 
         private Stream ParseMessage(NetMQMessage message, string caller = "", bool saveFile = false, string outputFile = "")
